@@ -153,6 +153,13 @@ namespace CAN_2054C_demo
         // -----[Reset_CAN]------------------------------------------------
         private void Btn_ResetCAN_Click(object sender, EventArgs e)
         {
+            UInt32 st = 0;
+
+            st = VxCAN_DotNET.VxCAN_ResetCAN(VxCAN_port);
+            if (st == 0x00)
+            {
+                MessageBox.Show("Reset CAN Port " + VxCAN_port + " done!!");
+            }
         }
 
         // -----[Get_CAN_Status]-------------------------------------------

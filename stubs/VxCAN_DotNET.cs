@@ -146,6 +146,14 @@ namespace VxCAN_DotNET
             return Opened(port) == null ? Fail : OK;
         }
 
+        // -----[Reset_CAN]------------------------------------------------
+        // Resets the port's controller: both buffers are emptied, the port stays open and the
+        // node keeps its state. The transmit buffer is always empty already.
+        public static UInt32 VxCAN_ResetCAN(byte port)
+        {
+            return VxCAN_ClearRxBuffer(port);
+        }
+
         // -----[Get_CAN_Status]-------------------------------------------
         public static UInt32 VxCAN_CANStatus(byte port, ref UInt32 pModuleStatus, ref UInt32 pCANStatus)
         {

@@ -136,6 +136,17 @@ namespace CAN_2054C_demo.Tests
         }
 
         [Fact]
+        public void ResetCANEmptiesTheReceiveBuffer()
+        {
+            Open(0);
+            Click("btn_DO0");
+            Assert.Equal("CAN Chip Status = 5", Click("Btn_CANStatus")[1]);
+
+            Assert.Equal(new[] { "Reset CAN Port 0 done!!" }, Click("Btn_ResetCAN"));
+            Assert.Equal("CAN Chip Status = 4", Click("Btn_CANStatus")[1]);
+        }
+
+        [Fact]
         public void OperationModeStartsTheNode()
         {
             Open(1);
