@@ -134,7 +134,7 @@ namespace CAN_2054C_demo
             st = VxCAN_DotNET.VxCAN_OpenCAN((byte)dataGridView1.CurrentRow.Index, 1000000);
             if (st == 0x00)
             {
-                MessageBox.Show("Open CAN Port 0 done!!");
+                MessageBox.Show("Open CAN Port " + dataGridView1.CurrentRow.Index + " done!!");
             }
             // The port is stored even when opening fails, and all later sends, receives and the
             // close use it.
@@ -168,7 +168,7 @@ namespace CAN_2054C_demo
             UInt32 st = 0;
             UInt32 pModuleStatus = 0;
             UInt32 pCANStatus = 0;
-            st = VxCAN_DotNET.VxCAN_CANStatus(0x00, ref pModuleStatus, ref pCANStatus);
+            st = VxCAN_DotNET.VxCAN_CANStatus(VxCAN_port, ref pModuleStatus, ref pCANStatus);
             if (st == 0x00)
             {
                 MessageBox.Show("Module Status = " + pModuleStatus.ToString());
@@ -400,6 +400,8 @@ namespace CAN_2054C_demo
             Data[6] = 0x00;
             Data[7] = 0x00;
 
+            // An earlier answer still waiting would be read in place of this one.
+            VxCAN_DotNET.VxCAN_ClearRxBuffer(PortNo);
             st = VxCAN_DotNET.VxCAN_Send(PortNo, TxID, Channel, Flag_EFF, Frame_Len, Data);
 
             // Gives the node time to answer before the single Receive below. If the reply has not

@@ -126,9 +126,9 @@ namespace CAN_2054C_demo.Tests
         }
 
         [Fact]
-        public void CANStatusShowsTheOpenPortsStatus()
+        public void CANStatusShowsTheStatusOfTheSecondRowsPort()
         {
-            Open(0);
+            Assert.Equal(new[] { "Open CAN Port 1 done!!" }, Open(1));
             Assert.Equal(new[] { "Module Status = 0", "CAN Chip Status = 4" }, Click("Btn_CANStatus"));
 
             Click("Btn_CloseCAN");
@@ -190,8 +190,6 @@ namespace CAN_2054C_demo.Tests
             Assert.Equal("off", Get<Button>("btn_DO3").Text);
             Assert.True(LedOn(143));
 
-            Click("Btn_CloseCAN");
-            Click("Btn_OpenCAN");
             Click("get_status");
             Assert.Equal("off", Get<Button>("btn_DO3").Text);
             Assert.True(LedOn(143));
