@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using CAN_2054C_demo;
 using Xunit;
 
 // The stand-in's converter and nodes are shared, so the tests run one after another.
