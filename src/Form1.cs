@@ -129,8 +129,12 @@ namespace CAN_2054C_demo
             UInt32 st = 0;
 
             // The port number is the grid row index, which Get Module List writes into the
-            // VxCANPort column. A listed row must be selected. The bus runs at 1,000,000 bit/s,
-            // matching the baud rate label.
+            // VxCANPort column. A listed row must be selected; with none, nothing is opened. The
+            // bus runs at 1,000,000 bit/s, matching the baud rate label.
+            if (dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             st = VxCAN_DotNET.VxCAN_OpenCAN((byte)dataGridView1.CurrentRow.Index, 1000000);
             if (st == 0x00)
             {
@@ -200,7 +204,10 @@ namespace CAN_2054C_demo
             Data[1] = node_id;	//node ID field
 
             st = VxCAN_DotNET.VxCAN_Send(PortNo, TxID, Channel, Flag_EFF, Frame_Len, Data);
-            MessageBox.Show("CAN2054C is in operation mode!");
+            if (st == 0x00)
+            {
+                MessageBox.Show("CAN2054C is in operation mode!");
+            }
         }
 
         private void Btn_SendCANMsg_Click(object sender, EventArgs e)
@@ -265,7 +272,7 @@ namespace CAN_2054C_demo
 
         private void drawLed(int x, int y, bool a)
         {
-            SolidBrush myBrush1 = new SolidBrush(System.Drawing.Color.White);
+            SolidBrush myBrush1;
 
             if (a == true)
             {
@@ -277,6 +284,7 @@ namespace CAN_2054C_demo
             }
 
             g.FillEllipse(myBrush1, x, y, 15, 15);
+            myBrush1.Dispose();
             // Refresh makes the picture box repaint from img right away, so the LED changes
             // without waiting for the next form paint.
             pictureBox1.Refresh();

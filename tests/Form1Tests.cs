@@ -117,6 +117,8 @@ namespace CAN_2054C_demo.Tests
         [Fact]
         public void OpenCANOpensTheSelectedPortAndCloseCANFreesIt()
         {
+            Assert.Empty(Click("Btn_OpenCAN"));
+
             Assert.Equal(new[] { "Open CAN Port 0 done!!" }, Open(0));
             Assert.Empty(Click("Btn_OpenCAN"));
 
