@@ -104,7 +104,6 @@ namespace CAN_2054C_demo
                     dataGridView1.Rows.Add();
                     dataGridView1["VxCANPort", dataGridView1.Rows.Count - 1].Value = i;
                     dataGridView1["VxCAN_NameIDList", dataGridView1.Rows.Count - 1].Value = pVxCAN_NameIDList[i];
-                    dataGridView1["VxCAN_NameIDList", dataGridView1.Rows.Count - 1].Value = pVxCAN_NameIDList[i];
                     dataGridView1["VxCAN_IDList", dataGridView1.Rows.Count - 1].Value = pVxCAN_IDList[i];
                     // 0xFFFFFFFF is shown as -1 in the grid, so it does not appear as a large
                     // unsigned number.
