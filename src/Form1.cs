@@ -23,7 +23,6 @@ namespace CAN_2054C_demo
         private byte VxCAN_port;
 
         Graphics g;
-        Pen p;
         Bitmap img;
         uint DO_data;
 
@@ -191,7 +190,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -221,7 +219,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -349,7 +346,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -381,7 +377,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -534,7 +529,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -584,7 +578,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -628,7 +621,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -672,7 +664,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -716,7 +707,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -760,7 +750,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -804,7 +793,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
@@ -848,7 +836,6 @@ namespace CAN_2054C_demo
             byte PortNo = VxCAN_port;
             byte Channel = 0;
             byte Flag_EFF = 0;
-            byte Flag_RTR = 0;
             byte Frame_Len = 0;
             UInt32 TxID = 0;
             byte[] Data = new byte[8];
