@@ -59,7 +59,7 @@ namespace CAN_2054C_demo
                 while (pBar_SearchModule.Value < pBar_SearchModule.Maximum)
                 {
                     st = VxCAN_DotNET.VxCAN_IsSearchCANModuleOK(ref pState);
-                    pBar_SearchModule.Value = Convert.ToInt32(pState);
+                    pBar_SearchModule.Value = pState;
                 }
                 MessageBox.Show("Search Done!");
             }
@@ -548,8 +548,6 @@ namespace CAN_2054C_demo
                 btn_DO0.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
 
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
@@ -560,7 +558,7 @@ namespace CAN_2054C_demo
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;
+            Data[4] = (byte)DO_data;
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
@@ -595,15 +593,13 @@ namespace CAN_2054C_demo
                 btn_DO1.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
             Data[0] = 0x2F;
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;
+            Data[4] = (byte)DO_data;
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
@@ -638,15 +634,13 @@ namespace CAN_2054C_demo
                 btn_DO2.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
             Data[0] = 0x2F;
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;
+            Data[4] = (byte)DO_data;
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
@@ -681,15 +675,13 @@ namespace CAN_2054C_demo
                 btn_DO3.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
             Data[0] = 0x2F;
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;
+            Data[4] = (byte)DO_data;
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
@@ -724,15 +716,13 @@ namespace CAN_2054C_demo
                 btn_DO4.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
             Data[0] = 0x2F;
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;
+            Data[4] = (byte)DO_data;
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
@@ -767,15 +757,13 @@ namespace CAN_2054C_demo
                 btn_DO5.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
             Data[0] = 0x2F;
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;
+            Data[4] = (byte)DO_data;
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
@@ -810,15 +798,13 @@ namespace CAN_2054C_demo
                 btn_DO6.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
             Data[0] = 0x2F;
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;
+            Data[4] = (byte)DO_data;
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
@@ -854,15 +840,13 @@ namespace CAN_2054C_demo
                 btn_DO7.Text = "on";
             }
 
-            byte DOdata1 = (byte)DO_data;
-
             TxID = 0x600 + node_id;	//note Change Rx id and tx id
             Frame_Len = 8;
             Data[0] = 0x2F;
             Data[1] = 0x00;
             Data[2] = 0x62;
             Data[3] = 0x01;
-            Data[4] = DOdata1;	//output 1's
+            Data[4] = (byte)DO_data;	//output 1's
             Data[5] = 0x00;
             Data[6] = 0x00;
             Data[7] = 0x00;
